@@ -1,4 +1,17 @@
 namespace _System {
+  public abstract class Base___tuple_h0 {
+  }
+  public class __tuple_h0____hMake0 : _System.Base___tuple_h0 {
+    public override bool Equals(object other) {
+      return other is _System.__tuple_h0____hMake0;
+    }
+    public override int GetHashCode() {
+      return 0;
+    }
+    public override string ToString() {
+      return "()";
+    }
+  }
   public struct __tuple_h0 {
     private _System.Base___tuple_h0 _d;
     [System.Diagnostics.CodeAnalysis.SuppressMessage(
