@@ -69,18 +69,14 @@ namespace __default {
       m = System.Numerics.BigInteger.Zero;
       System.Numerics.BigInteger _0_j = System.Numerics.BigInteger.Zero;
       _0_j = i;
-      System.Numerics.BigInteger _2_k;
-      _2_k = i;
-      m = _2_k;
+      m = i;
       // Scans from i to the end. The strict comparison keeps the earliest index on ties, so in 8,8
       // the first 8 wins. If i is at or past the end, the loop is skipped and m stays equal to i.
       while ((_0_j) < (new System.Numerics.BigInteger((a).Length))) {
         // The BigInteger-to-int cast throws OverflowException for indices outside the int range,
         // and the array index throws for indices past the end.
         if (((a)[(int)(_0_j)]) > ((a)[(int)(m)])) {
-          System.Numerics.BigInteger _3_l;
-          _3_l = _0_j;
-          m = _3_l;
+          m = _0_j;
         }
         _0_j = (_0_j) + (new System.Numerics.BigInteger(1));
       }
