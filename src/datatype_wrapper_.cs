@@ -95,7 +95,7 @@ namespace __default {
         // swap then gives 10,8,8,3,5,4,9,9,4,7.
         __default.findMaxIndex(a, _6_i, out _out0);
         _7_maxIndex = _out0;
-        // The old a[i] must be saved before line 81 overwrites it, or both slots would end up
+        // The old a[i] must be saved before it is overwritten, or both slots would end up
         // holding the maximum. When maxIndex equals i, the swap leaves the array unchanged.
         _8_temp = (a)[(int)(_6_i)];
         System.Numerics.BigInteger[] _arr0 = a;
